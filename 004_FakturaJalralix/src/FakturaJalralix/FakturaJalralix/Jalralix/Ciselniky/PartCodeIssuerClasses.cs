@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+
+namespace FakturaJalralix.Jalralix.Ciselniky
+{
+    /// <summary>
+    /// Identifikace subjektu, který prvek přidělil (typ 262)
+    /// </summary>
+    public class PartCodeIssuer
+    {
+        /// <summary>
+        /// Kód subjektu
+        /// </summary>
+        public string Code { get; set; }
+        /// <summary>
+        /// Popis
+        /// </summary>
+        public string Description { get; set; }
+        /// <summary>
+        /// Stav ciselniku
+        /// </summary>
+        public bool Active { get; set; }
+        /// <summary>
+        /// Vychozi hodnota
+        /// </summary>
+        public bool Default { get; set; }
+
+        public IList<PartCodeIssuer> PartCodeIssuers { get; set; }
+
+        public PartCodeIssuer()
+        {
+            PartCodeIssuers = new List<PartCodeIssuer>();
+
+            PartCodeIssuers.Add(new PartCodeIssuer
+            {
+                Code = "92",
+                Description = "Customer",
+                Active = true
+            });
+
+            PartCodeIssuers.Add(new PartCodeIssuer
+            {
+                Code = "91",
+                Description = "Supplier",
+                Active = true
+            });
+
+            PartCodeIssuers.Add(new PartCodeIssuer
+            {
+                Code = "14",
+                Description = "EAN"
+            });
+
+            PartCodeIssuers.Add(new PartCodeIssuer
+            {
+                Code = "9",
+                Description = "ODETTE"
+            });
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+
+namespace FakturaJalralix.Jalralix.Ciselniky
+{
+    public class ReferenceTypeCode
+    {
+        public string Code { get; set; }
+        public string Description { get; set; }
+        public bool Active { get; set; }
+        public bool Default { get; set; }
+
+
+        public IList<ReferenceTypeCode> ReferenceTypeCodes { get; set; }
+
+        public ReferenceTypeCode()
+        {
+            ReferenceTypeCodes = new List<ReferenceTypeCode>();
+
+            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            {
+                Code = "IV",
+                Description = "Číslo původní faktury",
+                Active = true,
+                Default = true
+            });
+            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            {
+                Code = "OI",
+                Description = "Číslo původní faktury"
+            });
+            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            {
+                Code = "ON",
+                Description = "Číslo objednávky"
+            });
+            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            {
+                Code = "CT",
+                Description = "Číslo kontraktu"
+            });
+            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            {
+                Code = "CO",
+                Description = "Číslo objednávky u kupujícího"
+            });
+            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            {
+                Code = "PL",
+                Description = "Ceník"
+            });
+            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            {
+                Code = "DQ",
+                Description = "Číslo DL"
+            });
+            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            {
+                Code = "ACD",
+                Description = "Dodatečná reference"
+            });
+            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            {
+                Code = "EX",
+                Description = "Souhrnné vývozní povolení"
+            });
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace UctoMD
+{
+    public enum LogType
+    {
+        Debug,
+        Error,
+        Info,
+        Off,
+        Verbose
+    }
+}
