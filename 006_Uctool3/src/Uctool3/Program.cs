@@ -209,7 +209,7 @@ namespace Uctool3
         {
             try
             {
-                WebRequest webRequest = WebRequest.Create(WEB_URL + _userInfoData);
+                WebRequest webRequest = WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["webUrl"] ?? WEB_URL) + _userInfoData);
                 webRequest.Timeout = 10000;
                 HttpWebResponse response = (HttpWebResponse)webRequest.GetResponse();
                 var result = response.StatusCode;

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Ucto.Tests
+{
+    /// <summary>Runs a built program as účto does: its build output copied into a temporary
+    /// folder, started under Mono as a process, its message boxes answered with Return.</summary>
+    static class Harness
+    {
+        public static readonly string Root = FindRoot(AppDomain.CurrentDomain.BaseDirectory);
+
+        static string FindRoot(string dir)
+        {
+            while (!File.Exists(Path.Combine(dir, "Ucto.slnx")))
+                dir = Path.GetDirectoryName(dir);
+            return dir;
+        }
+
+        public static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ucto-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        /// <summary>A new folder holding the part's build output, links kept.</summary>
+        public static string Install(string part)
+        {
+            string dir = TempDir();
+            Shell("cp", "-a", Path.Combine(Root, part, "bin", "Release") + "/.", dir);
+            return dir;
+        }
+
+        public static string Quote(string arg) => "\"" + arg.Replace("\"", "\\\"") + "\"";
+
+        public static string Shell(string file, params string[] args)
+        {
+            var psi = new ProcessStartInfo(file, string.Join(" ", args.Select(Quote)))
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            using (var p = Process.Start(psi))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return output;
+            }
+        }
+
+        public class Result
+        {
+            public int ExitCode;
+            /// <summary>Titles of the message boxes that were shown and closed.</summary>
+            public List<string> Boxes = new List<string>();
+        }
+
+        /// <summary>Runs exe under Mono in cwd; answers each window it shows with Return.</summary>
+        public static Result Run(string exe, string cwd, params string[] args)
+        {
+            var psi = new ProcessStartInfo("mono", string.Join(" ", new[] { exe }.Concat(args).Select(Quote)))
+            { UseShellExecute = false, WorkingDirectory = cwd };
+            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            var result = new Result();
+            var seen = new HashSet<string>();
+            using (var p = Process.Start(psi))
+            {
+                var deadline = DateTime.Now.AddSeconds(90);
+                while (!p.WaitForExit(300))
+                {
+                    if (DateTime.Now > deadline)
+                    {
+                        p.Kill();
+                        throw new TimeoutException(exe + " did not end");
+                    }
+                    foreach (string id in Shell("xdotool", "search", "--onlyvisible", "--name", ".").Split('\n').Where(s => s.Length > 0))
+                    {
+                        if (!seen.Add(id))
+                            continue;
+                        Thread.Sleep(500);
+                        result.Boxes.Add(Shell("xdotool", "getwindowname", id).Trim());
+                        Shell("xdotool", "key", "Return");
+                    }
+                }
+                result.ExitCode = p.ExitCode;
+            }
+            return result;
+        }
+
+        /// <summary>Writes an exe.config-shaped file with the given appSettings.</summary>
+        public static void WriteAppSettings(string path, params string[] keysAndValues)
+        {
+            var settings = new System.Text.StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<configuration>\n  <appSettings>\n");
+            for (int i = 0; i < keysAndValues.Length; i += 2)
+                settings.AppendFormat("    <add key=\"{0}\" value=\"{1}\" />\n", keysAndValues[i], System.Security.SecurityElement.Escape(keysAndValues[i + 1]));
+            File.WriteAllText(path, settings + "  </appSettings>\n</configuration>\n");
+        }
+    }
+
+    /// <summary>A stand-in server from stubs/ on 127.0.0.1, on a free port.</summary>
+    sealed class Stub : IDisposable
+    {
+        readonly Process _process;
+        public readonly int Port;
+
+        public Stub(string script, params string[] args)
+        {
+            var psi = new ProcessStartInfo("python3", string.Join(" ", new[] { Path.Combine(Harness.Root, "stubs", script), "--port", "0" }.Concat(args).Select(Harness.Quote)))
+            { UseShellExecute = false, RedirectStandardOutput = true };
+            _process = Process.Start(psi);
+            Port = int.Parse(_process.StandardOutput.ReadLine());
+        }
+
+        public string Url => "http://127.0.0.1:" + Port + "/";
+
+        public void Dispose()
+        {
+            _process.Kill();
+            _process.WaitForExit();
+        }
+    }
+}
