@@ -76,12 +76,13 @@ namespace Ucto.Tests
                         p.Kill();
                         throw new TimeoutException(exe + " did not end");
                     }
-                    foreach (string id in Shell("xdotool", "search", "--onlyvisible", "--name", ".").Split('\n').Where(s => s.Length > 0))
+                    foreach (string id in Shell("xdotool", "search", "--maxdepth", "1", "--onlyvisible", "--name", ".").Split('\n').Where(s => s.Length > 0))
                     {
-                        if (!seen.Add(id))
+                        string title = Shell("xdotool", "getwindowname", id).Trim();
+                        if (title.Length == 0 || !seen.Add(id))
                             continue;
                         Thread.Sleep(500);
-                        result.Boxes.Add(Shell("xdotool", "getwindowname", id).Trim());
+                        result.Boxes.Add(title);
                         Shell("xdotool", "key", "Return");
                     }
                 }

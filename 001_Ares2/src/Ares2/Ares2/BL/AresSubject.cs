@@ -62,7 +62,7 @@ namespace Ares2.BL
       try
       {
         //Call the API
-        string uri = string.Format("{0}{1}", Config.ARES_REST_API_URL, regNo);
+        string uri = string.Format("{0}{1}", Config.AresUrl, regNo);
 
         //Rebex
         HttpRequestCreator request =  new HttpRequestCreator();

@@ -18,6 +18,7 @@ namespace Ares2.Common
     public static string OutputFilename { get; set; }
     public static int OutputFileEncoding { get; set; }
     public static string LogFilename { get; set; }
+    public static string AresUrl { get; set; }
 
     /// <summary>
     /// Konstruktor
@@ -39,6 +40,7 @@ namespace Ares2.Common
         RegNo = ConfigurationManager.AppSettings["regNo"];
         OutputFilename = ConfigurationManager.AppSettings["outputFilename"];
         LogFilename = ConfigurationManager.AppSettings["logFilename"];
+        AresUrl = ConfigurationManager.AppSettings["aresUrl"] ?? ARES_REST_API_URL;
 
         // Povinné položky
         if (string.IsNullOrEmpty(RegNo) || string.IsNullOrWhiteSpace(RegNo))
