@@ -56,18 +56,25 @@ namespace Ucto.Tests
             public int ExitCode;
             /// <summary>Titles of the message boxes that were shown and closed.</summary>
             public List<string> Boxes = new List<string>();
+            /// <summary>What the program wrote to its standard output and error.</summary>
+            public string Output;
         }
 
         /// <summary>Runs exe under Mono in cwd; answers each window it shows with Return.</summary>
         public static Result Run(string exe, string cwd, params string[] args)
         {
             var psi = new ProcessStartInfo("mono", string.Join(" ", new[] { exe }.Concat(args).Select(Quote)))
-            { UseShellExecute = false, WorkingDirectory = cwd };
+            { UseShellExecute = false, WorkingDirectory = cwd, RedirectStandardOutput = true, RedirectStandardError = true };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             var result = new Result();
             var seen = new HashSet<string>();
+            var output = new System.Text.StringBuilder();
             using (var p = Process.Start(psi))
             {
+                p.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+                p.ErrorDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+                p.BeginOutputReadLine();
+                p.BeginErrorReadLine();
                 var deadline = DateTime.Now.AddSeconds(90);
                 while (!p.WaitForExit(300))
                 {
@@ -86,8 +93,10 @@ namespace Ucto.Tests
                         Shell("xdotool", "key", "Return");
                     }
                 }
+                p.WaitForExit();
                 result.ExitCode = p.ExitCode;
             }
+            result.Output = output.ToString();
             return result;
         }
 

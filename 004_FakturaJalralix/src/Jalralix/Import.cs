@@ -236,7 +236,7 @@ namespace FakturaJalralix.Jalralix
 
             List<TypeIdentifier> list = ti.GetTypeIdentifiers();
 
-            code = list.Find(x => x.DocumentType == documentType).Code;
+            code = list.Find(x => x.DocumentType == documentType)?.Code;
             if (string.IsNullOrEmpty(code))
             {
                 code = list.Find(x => x.Default == true).Code;
