@@ -19,7 +19,7 @@ namespace Ucto.Tests
 
         Harness.Result Run(Stub ares, string regNo, string output, string encoding)
         {
-            Harness.WriteAppSettings(Path.Combine(_dir, "Ares2.xml"), "regNo", regNo, "outputFilename", output,
+            Harness.SetAppSettings(Path.Combine(_dir, "Ares2.xml"), "regNo", regNo, "outputFilename", output,
                 "outputEncoding", encoding, "logFilename", "", "aresUrl", ares.Url + "ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty/");
             return Harness.Run(Path.Combine(_dir, "Ares2.exe"), _dir);
         }

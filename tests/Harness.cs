@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Xml.Linq;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -29,10 +30,11 @@ namespace Ucto.Tests
             return dir;
         }
 
-        /// <summary>A new folder holding the part's build output, links kept.</summary>
-        public static string Install(string part)
+        /// <summary>A folder (new unless given) holding the part's build output, links kept.</summary>
+        public static string Install(string part, string dir = null)
         {
-            string dir = TempDir();
+            dir = dir ?? TempDir();
+            Directory.CreateDirectory(dir);
             Shell("cp", "-a", Path.Combine(Root, part, "bin", "Release") + "/.", dir);
             return dir;
         }
@@ -100,13 +102,19 @@ namespace Ucto.Tests
             return result;
         }
 
-        /// <summary>Writes an exe.config-shaped file with the given appSettings.</summary>
-        public static void WriteAppSettings(string path, params string[] keysAndValues)
+        /// <summary>Sets appSettings keys in a config file, keeping what else it holds.</summary>
+        public static void SetAppSettings(string path, params string[] keysAndValues)
         {
-            var settings = new System.Text.StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<configuration>\n  <appSettings>\n");
+            var config = File.Exists(path) ? XDocument.Load(path) : new XDocument(new XElement("configuration"));
+            var settings = config.Root.Element("appSettings");
+            if (settings == null)
+                config.Root.AddFirst(settings = new XElement("appSettings"));
             for (int i = 0; i < keysAndValues.Length; i += 2)
-                settings.AppendFormat("    <add key=\"{0}\" value=\"{1}\" />\n", keysAndValues[i], System.Security.SecurityElement.Escape(keysAndValues[i + 1]));
-            File.WriteAllText(path, settings + "  </appSettings>\n</configuration>\n");
+            {
+                settings.Elements("add").Where(e => (string)e.Attribute("key") == keysAndValues[i]).Remove();
+                settings.Add(new XElement("add", new XAttribute("key", keysAndValues[i]), new XAttribute("value", keysAndValues[i + 1])));
+            }
+            config.Save(path);
         }
     }
 

@@ -13,7 +13,7 @@ namespace Ucto.Tests
 
         Harness.Result Run(Stub md, string xmlFile, int codePage, string log)
         {
-            Harness.WriteAppSettings(Path.Combine(_dir, "UctoMD.xml"), "serviceUrl", md.Url + "upload", "xmlFileName", xmlFile,
+            Harness.SetAppSettings(Path.Combine(_dir, "UctoMD.xml"), "serviceUrl", md.Url + "upload", "xmlFileName", xmlFile,
                 "logFileName", log, "logLevel", "Verbose", "encoding", codePage.ToString());
             return Harness.Run(Path.Combine(_dir, "UctoMD.exe"), _dir);
         }

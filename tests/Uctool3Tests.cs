@@ -12,7 +12,7 @@ namespace Ucto.Tests
 
         Harness.Result RunWithInput(Stub stub, string address, string destination)
         {
-            Harness.WriteAppSettings(Exe + ".config", "webUrl", stub.Url + "PHPPGM/SLEDOVANI/infouser.php?info=");
+            Harness.SetAppSettings(Exe + ".config", "webUrl", stub.Url + "PHPPGM/SLEDOVANI/infouser.php?info=");
             string input = Path.Combine(_dir, "input.txt");
             File.WriteAllText(input, address + "\r\n" + destination + "\r\n\"firma 42\"\r\n");
             return Harness.Run(Exe, _dir, "$", input);

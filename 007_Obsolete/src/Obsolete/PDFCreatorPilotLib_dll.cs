@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace PDFCreatorPilotLib
 {
-	[ComImport, Guid("A6AF52AE-5767-49FA-8A9E-7D22643D6301"), TypeIdentifier]
+	[ComImport, Guid("A6AF52AE-5767-49FA-8A9E-7D22643D6301")]
 	public interface IPDFDocument4
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -91,7 +91,7 @@ namespace PDFCreatorPilotLib
 		int AddImageFromFile([In, MarshalAs(UnmanagedType.BStr)] string name);
 	}
 
-	[Guid("D553F11D-A7B8-4422-81A7-D0D76F603518"), TypeIdentifier("f68529f8-9f30-4aee-b5d0-6da79cb9e802", "PDFCreatorPilotLib.TextAlign")]
+	[Guid("D553F11D-A7B8-4422-81A7-D0D76F603518")]
 	public enum TextAlign
 	{
 		taLeft,
@@ -99,7 +99,7 @@ namespace PDFCreatorPilotLib
 		taRight
 	}
 
-	[Guid("9A844E42-AA47-4A5F-811E-42BEF6B03A70"), TypeIdentifier("f68529f8-9f30-4aee-b5d0-6da79cb9e802", "PDFCreatorPilotLib.VerticalAlign")]
+	[Guid("9A844E42-AA47-4A5F-811E-42BEF6B03A70")]
 	public enum VerticalAlign
 	{
 		vaTop,
@@ -107,14 +107,14 @@ namespace PDFCreatorPilotLib
 		vaBottom
 	}
 
-	[Guid("ED0EC5B9-9C48-431A-A033-3B29861CFF66"), TypeIdentifier("f68529f8-9f30-4aee-b5d0-6da79cb9e802", "PDFCreatorPilotLib.compressionType")]
+	[Guid("ED0EC5B9-9C48-431A-A033-3B29861CFF66")]
 	public enum compressionType
 	{
 		coNone,
 		coFlate
 	}
 
-	[Guid("83761DE6-90C1-48C7-9030-274CA8DA8099"), TypeIdentifier("f68529f8-9f30-4aee-b5d0-6da79cb9e802", "PDFCreatorPilotLib.fontCharset")]
+	[Guid("83761DE6-90C1-48C7-9030-274CA8DA8099")]
 	public enum fontCharset
 	{
 		fcANSI,
