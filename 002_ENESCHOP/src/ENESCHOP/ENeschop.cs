@@ -127,11 +127,11 @@ namespace ENESCHOP
 			if (testVetev == true)
 			{
 				Interaction.MsgBox("Testovací větev!", MsgBoxStyle.Exclamation, "Hlášení programu...");
-				uri = new Uri(URLTEST);
+				uri = new Uri(System.Configuration.ConfigurationManager.AppSettings["urlTest"] ?? URLTEST);
 			}
 			else
 			{
-				uri = new Uri(URLOSTRA);
+				uri = new Uri(System.Configuration.ConfigurationManager.AppSettings["urlOstra"] ?? URLOSTRA);
 			}
 
 			var request = creator.Create(uri);
