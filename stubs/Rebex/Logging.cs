@@ -17,22 +17,21 @@ namespace Rebex
     public class FileLogWriter
     {
         readonly object _lock = new object();
-
-        public string FileName { get; }
-        public LogLevel Level { get; set; }
+        readonly string _fileName;
+        readonly LogLevel _level;
 
         public FileLogWriter(string fileName, LogLevel level)
         {
-            FileName = fileName;
-            Level = level;
+            _fileName = fileName;
+            _level = level;
         }
 
         public void Write(LogLevel level, string message)
         {
-            if (level < Level || Level == LogLevel.Off)
+            if (level < _level || _level == LogLevel.Off)
                 return;
             lock (_lock)
-                File.AppendAllText(FileName, string.Format("{0:yyyy-MM-dd HH:mm:ss.fff} {1} {2}{3}", DateTime.Now, level, message, Environment.NewLine));
+                File.AppendAllText(_fileName, string.Format("{0:yyyy-MM-dd HH:mm:ss.fff} {1} {2}{3}", DateTime.Now, level, message, Environment.NewLine));
         }
     }
 }
