@@ -12,7 +12,8 @@ namespace Ucto.Tests
     ""seznamRegistraci"": { ""stavZdrojeDph"": ""AKTIVNI"" } },
   { ""ico"": ""45317054"", ""obchodniJmeno"": ""Obec Řepníky"", ""pravniForma"": ""801"", ""dic"": ""45317054"", ""dicSkDph"": ""SK2020317068"",
     ""sidlo"": { ""nazevObce"": ""Brno"", ""nazevCastiObce"": ""Líšeň"", ""cisloDomovni"": 12, ""psc"": 62800 },
-    ""seznamRegistraci"": { ""stavZdrojeDph"": ""NEEXISTUJICI"" } }
+    ""seznamRegistraci"": { ""stavZdrojeDph"": ""NEEXISTUJICI"" } },
+  { ""ico"": ""70885371"", ""obchodniJmeno"": ""Spolek Bez sídla"", ""pravniForma"": ""706"", ""seznamRegistraci"": { ""stavZdrojeDph"": ""AKTIVNI"" } }
 ]";
 
         readonly string _dir = Harness.Install("001_Ares2");
@@ -43,6 +44,18 @@ namespace Ucto.Tests
                     File.ReadAllLines(ansi, Encoding.GetEncoding(1250)));
                 Assert.Equal(new[] { "Obec Řepníky", "Líšeň 12", "Brno", "62800", "45317054", "SK2020317068", "801", "N" },
                     File.ReadAllLines(oem, Encoding.GetEncoding(852)));
+            }
+        }
+
+        [Fact]
+        public void SubjectWithoutSeatWritesEmptyAddressLines()
+        {
+            using (var ares = StartAres())
+            {
+                string output = Path.Combine(_dir, "out.txt");
+                Run(ares, "70885371", output, "1250");
+                Assert.Equal(new[] { "Spolek Bez sídla", "", "", "", "70885371", "", "706", "A" },
+                    File.ReadAllLines(output, Encoding.GetEncoding(1250)));
             }
         }
 

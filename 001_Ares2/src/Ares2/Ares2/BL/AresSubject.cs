@@ -99,7 +99,7 @@ namespace Ares2.BL
       }
       catch (Exception ex)
       {
-        throw ex;
+        throw;
       }      
     }    
 
@@ -126,10 +126,10 @@ namespace Ares2.BL
           outputFile.WriteLine(adresa);
 
           //Město
-          outputFile.WriteLine(_subject.Sidlo.NazevObce);
+          outputFile.WriteLine((_subject.Sidlo != null) ? _subject.Sidlo.NazevObce : null);
 
           //PSČ
-          outputFile.WriteLine(_subject.Sidlo.Psc);
+          outputFile.WriteLine((_subject.Sidlo != null) ? _subject.Sidlo.Psc : null);
 
           //IČ
           outputFile.WriteLine(_subject.Ico);
@@ -147,7 +147,7 @@ namespace Ares2.BL
           outputFile.WriteLine(_subject.PravniForma);
 
           //Plátce DPH
-          string canHaveTaxCheck = _subject.SeznamRegistraci.StavZdrojeDph == "AKTIVNI" ? "A" : "N" ;
+          string canHaveTaxCheck = (_subject.SeznamRegistraci != null && _subject.SeznamRegistraci.StavZdrojeDph == "AKTIVNI") ? "A" : "N" ;
           outputFile.WriteLine(canHaveTaxCheck);
                    
           //Close File.

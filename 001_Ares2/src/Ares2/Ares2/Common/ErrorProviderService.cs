@@ -41,11 +41,11 @@ namespace Ares2.Common
         //Pokud existuje inner exception
         if (ex.InnerException != null)
         {
-          contents = string.Format("{0:dd.MM.yyyy - hh:mm} | Chyba: {1} | Podrobnosti: {2} ", DateTime.Now, ex.Message, ex.InnerException.Message);
+          contents = string.Format("{0:dd.MM.yyyy - HH:mm} | Chyba: {1} | Podrobnosti: {2} ", DateTime.Now, ex.Message, ex.InnerException.Message);
         }
         else
         {
-          contents = string.Format("{0:dd.MM.yyyy - hh:mm} | Chyba: {1}\r\nDetaily:{2} ", DateTime.Now, ex.Message, ex.StackTrace);
+          contents = string.Format("{0:dd.MM.yyyy - HH:mm} | Chyba: {1}\r\nDetaily:{2} ", DateTime.Now, ex.Message, ex.StackTrace);
         }
 
         objWriter.WriteLine(contents);
