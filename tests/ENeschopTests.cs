@@ -27,7 +27,7 @@ namespace Ucto.Tests
             {
                 // the address not taken points where nothing answers
                 Harness.SetAppSettings(Path.Combine(_dir, "ENESCHOP.exe.config"),
-                    "urlOstra", testBranch ? "http://127.0.0.1:9/VREP/submission" : vrep.Url + "VREP/submission",
+                    "urlOstra", testBranch ? "http://127.0.0.1:9/VREP/poll" : vrep.Url + "VREP/poll",
                     "urlTest", testBranch ? vrep.Url + "VREP/poll" : "http://127.0.0.1:9/VREP/poll");
                 return Run("ENESCHOP/12345678/" + correlationId + "/employer.pfx/heslo/" + (testBranch ? "A" : "N"));
             }

@@ -31,7 +31,7 @@ namespace ENESCHOP
 		static long font;
 
 		const string URLTEST = "https://t-epodani.cssz.cz/VREP/poll";
-		const string URLOSTRA = "https://epodani.cssz.cz/VREP/submission";
+		const string URLOSTRA = "https://epodani.cssz.cz/VREP/poll";
 		const string FILEXML = "ENESCHOP.XML";
 		const string FILEPDF = @"..\{SEST}\ENESCHOP.PDF";
 		const string PRED1 = "ENP1.PDF";
