@@ -52,6 +52,7 @@ namespace uctoGuid
                 catch (Exception e)
                 {
                     var error = e.Message;
+                    Environment.Exit(1);
                 }
             }
         }
