@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Xunit;
 
@@ -52,7 +53,7 @@ namespace Ucto.Tests
 
             Assert.Equal(new[] { "S 21.00 50.00 10.50", "L 15.00 1000.00 150.00" },
                 header.Elements("InvoiceTax").Select(t => string.Join(" ", Value(t, "TaxCategory"), Value(t, "TaxRate"), Value(t, "InvCurrTaxableAmount"), Value(t, "InvCurrTaxAmount"))));
-            Assert.Equal(new[] { "1210.00", "1050.00", "3", "160.50", "-0.50" },
+            Assert.Equal(new[] { "1210.00", "1050.00", "2", "160.50", "-0.50" },
                 new[] { "InvoiceTotal", "InvoiceNetTotal", "TotalLineItems", "TotalVAT", "Rounding" }.Select(n => Value(header, "InvCurrencyTotal/" + n)));
         }
 
@@ -74,6 +75,16 @@ namespace Ucto.Tests
         {
             Assert.Equal(0, Convert(Invoice.Replace("<DocumentType>1</DocumentType>", "<DocumentType>5</DocumentType>"), out string output).ExitCode);
             Assert.Equal("380", (string)XDocument.Load(output).Root.Element("Interchange").Element("Message").Attribute("TypeIdentifier"));
+        }
+
+        [Fact]
+        public void AnonymousCustomerGoesOutAsBuyerCodeAlone()
+        {
+            string anonymous = Regex.Replace(Invoice, "<AccountingCustomerParty>.*</AccountingCustomerParty>",
+                "<AnonymousCustomerParty><ID>P1</ID><IDScheme>Pokladna</IDScheme></AnonymousCustomerParty>", RegexOptions.Singleline);
+            Assert.Equal(0, Convert(anonymous, out string output).ExitCode);
+            var buyer = XDocument.Load(output).Root.Element("Interchange").Element("Message").Element("Header").Elements("Partner").Last();
+            Assert.Equal("<Partner><PartTypeCode>BY</PartTypeCode></Partner>", buyer.ToString(SaveOptions.DisableFormatting));
         }
     }
 }

@@ -116,7 +116,7 @@ namespace FakturaJalralix.Jalralix
             //Odberatel
             Partner consignee = new Partner();
             consignee.PartTypeCode = "BY";
-            AccountingCustomerPartyType customerCompany = new AccountingCustomerPartyType();
+            AccountingCustomerPartyType customerCompany = null;
             foreach (object item in IsdocInvoice.Items)
             {
                 if (item is AccountingCustomerPartyType)
@@ -197,7 +197,7 @@ namespace FakturaJalralix.Jalralix
             {
                 InvoiceTotal = this.IsdocInvoice.LegalMonetaryTotal.PayableAmount.ToString("0.00"),
                 InvoiceNetTotal = this.IsdocInvoice.LegalMonetaryTotal.TaxExclusiveAmount.ToString("0.00"),
-                TotalLineItems = this.IsdocInvoice.InvoiceLines.Length.ToString("0"),
+                TotalLineItems = lineItems.Length.ToString("0"),
                 TotalVAT = this.IsdocInvoice.TaxTotal.TaxAmount.ToString("0.00"),
                 Rounding = this.IsdocInvoice.LegalMonetaryTotal.PayableRoundingAmount.ToString("0.00")
             };

@@ -78,7 +78,7 @@ namespace FakturaJalralix.Jalralix
             {
                 string nr = GetArticleNo(data);
                 if (!string.IsNullOrEmpty(nr)) {
-                    result = data.Replace(nr, "").Replace("**", "").Trim();                
+                    result = data.Replace("*" + nr + "*", "").Trim();                
                 } else
                 {
                     // pokud neobsahuje znacku cislo - posilat cely string

@@ -28,6 +28,8 @@ namespace FakturaJalralix.Jalralix.Ciselniky
 
         public List<MaterialIndication> GetMaterialIndications()
         {
+            MaterialIndications.Clear();
+
             MaterialIndications.Add(new MaterialIndication
             {
                 Code = "PM",

@@ -27,33 +27,40 @@ namespace FakturaJalralix.Jalralix.Ciselniky
         {
             MeaUnits = new List<MeaUnit>();
 
-            MeaUnits.Add(new MeaUnit
+            MeaUnits.Add(new MeaUnit(true)
             {
                 Code = "C62",
                 Description = "Kusy",
                 Active = true
             });
 
-            MeaUnits.Add(new MeaUnit
+            MeaUnits.Add(new MeaUnit(true)
             {
                 Code = "KGM",
                 Description = "kilogram",
                 Active = true
             });
 
-            MeaUnits.Add(new MeaUnit
+            MeaUnits.Add(new MeaUnit(true)
             {
                 Code = "MTR",
                 Description = "metr",
                 Active = true
             });
 
-            MeaUnits.Add(new MeaUnit
+            MeaUnits.Add(new MeaUnit(true)
             {
                 Code = "LTR",
                 Description = "litr",
                 Active = true
             });
+        }
+
+        /// <summary>
+        /// Položka číselníku, bez vlastního seznamu
+        /// </summary>
+        private MeaUnit(bool item)
+        {
         }
     }
 }

@@ -30,31 +30,38 @@ namespace FakturaJalralix.Jalralix.Ciselniky
         {
             PartCodeIssuers = new List<PartCodeIssuer>();
 
-            PartCodeIssuers.Add(new PartCodeIssuer
+            PartCodeIssuers.Add(new PartCodeIssuer(true)
             {
                 Code = "92",
                 Description = "Customer",
                 Active = true
             });
 
-            PartCodeIssuers.Add(new PartCodeIssuer
+            PartCodeIssuers.Add(new PartCodeIssuer(true)
             {
                 Code = "91",
                 Description = "Supplier",
                 Active = true
             });
 
-            PartCodeIssuers.Add(new PartCodeIssuer
+            PartCodeIssuers.Add(new PartCodeIssuer(true)
             {
                 Code = "14",
                 Description = "EAN"
             });
 
-            PartCodeIssuers.Add(new PartCodeIssuer
+            PartCodeIssuers.Add(new PartCodeIssuer(true)
             {
                 Code = "9",
                 Description = "ODETTE"
             });
+        }
+
+        /// <summary>
+        /// Položka číselníku, bez vlastního seznamu
+        /// </summary>
+        private PartCodeIssuer(bool item)
+        {
         }
     }
 }

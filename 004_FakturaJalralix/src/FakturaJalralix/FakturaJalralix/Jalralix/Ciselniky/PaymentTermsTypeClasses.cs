@@ -15,7 +15,7 @@ namespace FakturaJalralix.Jalralix.Ciselniky
         {
             PaymentTermsTypes = new List<PaymentTermsType>();
 
-            PaymentTermsTypes.Add(new PaymentTermsType
+            PaymentTermsTypes.Add(new PaymentTermsType(true)
             {
                 Code = "1",
                 Description = "Základní, dle smlouvy",
@@ -23,23 +23,30 @@ namespace FakturaJalralix.Jalralix.Ciselniky
                 Default = true
             });
 
-            PaymentTermsTypes.Add(new PaymentTermsType
+            PaymentTermsTypes.Add(new PaymentTermsType(true)
             {
                 Code = "11",
                 Description = "Effective"
             });
 
-            PaymentTermsTypes.Add(new PaymentTermsType
+            PaymentTermsTypes.Add(new PaymentTermsType(true)
             {
                 Code = "21",
                 Description = "Installment Amount"
             });
 
-            PaymentTermsTypes.Add(new PaymentTermsType
+            PaymentTermsTypes.Add(new PaymentTermsType(true)
             {
                 Code = "22",
                 Description = "Discount Amount"
             });
+        }
+
+        /// <summary>
+        /// Položka číselníku, bez vlastního seznamu
+        /// </summary>
+        private PaymentTermsType(bool item)
+        {
         }
     }
 }

@@ -15,7 +15,7 @@ namespace FakturaJalralix.Jalralix.Ciselniky
         {
             PaymentTimeRefs = new List<PaymentTimeRef>();
 
-            PaymentTimeRefs.Add(new PaymentTimeRef
+            PaymentTimeRefs.Add(new PaymentTimeRef(true)
             {
                 Code = "140",
                 Description = "Datum splatnosti",
@@ -23,12 +23,19 @@ namespace FakturaJalralix.Jalralix.Ciselniky
                 Default = true
             });
 
-            PaymentTimeRefs.Add(new PaymentTimeRef
+            PaymentTimeRefs.Add(new PaymentTimeRef(true)
             {
                 Code = "ZZZ",
                 Description = "Vzájemně domluveno",
                 Active = true
             });
+        }
+
+        /// <summary>
+        /// Položka číselníku, bez vlastního seznamu
+        /// </summary>
+        private PaymentTimeRef(bool item)
+        {
         }
     }
 }

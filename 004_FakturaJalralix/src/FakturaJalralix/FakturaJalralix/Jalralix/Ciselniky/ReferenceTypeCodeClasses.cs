@@ -16,53 +16,60 @@ namespace FakturaJalralix.Jalralix.Ciselniky
         {
             ReferenceTypeCodes = new List<ReferenceTypeCode>();
 
-            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            ReferenceTypeCodes.Add(new ReferenceTypeCode(true)
             {
                 Code = "IV",
                 Description = "Číslo původní faktury",
                 Active = true,
                 Default = true
             });
-            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            ReferenceTypeCodes.Add(new ReferenceTypeCode(true)
             {
                 Code = "OI",
                 Description = "Číslo původní faktury"
             });
-            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            ReferenceTypeCodes.Add(new ReferenceTypeCode(true)
             {
                 Code = "ON",
                 Description = "Číslo objednávky"
             });
-            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            ReferenceTypeCodes.Add(new ReferenceTypeCode(true)
             {
                 Code = "CT",
                 Description = "Číslo kontraktu"
             });
-            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            ReferenceTypeCodes.Add(new ReferenceTypeCode(true)
             {
                 Code = "CO",
                 Description = "Číslo objednávky u kupujícího"
             });
-            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            ReferenceTypeCodes.Add(new ReferenceTypeCode(true)
             {
                 Code = "PL",
                 Description = "Ceník"
             });
-            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            ReferenceTypeCodes.Add(new ReferenceTypeCode(true)
             {
                 Code = "DQ",
                 Description = "Číslo DL"
             });
-            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            ReferenceTypeCodes.Add(new ReferenceTypeCode(true)
             {
                 Code = "ACD",
                 Description = "Dodatečná reference"
             });
-            ReferenceTypeCodes.Add(new ReferenceTypeCode
+            ReferenceTypeCodes.Add(new ReferenceTypeCode(true)
             {
                 Code = "EX",
                 Description = "Souhrnné vývozní povolení"
             });
+        }
+
+        /// <summary>
+        /// Položka číselníku, bez vlastního seznamu
+        /// </summary>
+        private ReferenceTypeCode(bool item)
+        {
         }
     }
 }

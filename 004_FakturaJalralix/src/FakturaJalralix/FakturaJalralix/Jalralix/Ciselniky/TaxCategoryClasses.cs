@@ -37,6 +37,8 @@ namespace FakturaJalralix.Jalralix.Ciselniky
             int SavFullRate = 21;
             int SavReducedRate = 15;
 
+            TaxCategories.Clear();
+
             TaxCategories.Add(new TaxCategory
             {
                 Code = "S",

@@ -28,6 +28,8 @@ namespace FakturaJalralix.Jalralix.Ciselniky
 
         public List<TypeIdentifier> GetTypeIdentifiers()
         {
+            TypeIdentifiers.Clear();
+
             TypeIdentifiers.Add(new TypeIdentifier
             {
                 Code = "380",
