@@ -36,6 +36,24 @@ namespace Ucto.Tests
         }
 
         [Fact]
+        public void OptionalSettingsLeftOutTakeTheirDefaults()
+        {
+            using (var md = new Stub("md_server.py", "--dir", _kept))
+            {
+                string xmlFile = Path.Combine(_dir, "UCTOMD.XML");
+                File.WriteAllBytes(xmlFile, Encoding.UTF8.GetBytes(Document));
+                File.WriteAllText(Path.Combine(_dir, "UctoMD.xml"), "<configuration><appSettings><add key=\"serviceUrl\" value=\"" + md.Url
+                    + "upload\" /><add key=\"xmlFileName\" value=\"" + xmlFile + "\" /></appSettings></configuration>");
+                Harness.Run(Path.Combine(_dir, "UctoMD.exe"), _dir);
+                // code page 65001, log uctomd.txt in the working folder at level Debug
+                Assert.Equal(Document, Encoding.UTF8.GetString(File.ReadAllBytes(Path.Combine(_kept, "1.xml"))));
+                string log = File.ReadAllText(Path.Combine(_dir, "uctomd.txt"));
+                Assert.Contains("Debug Request body: text/xml; encoding='utf-8'", log);
+                Assert.DoesNotContain("Verbose", log);
+            }
+        }
+
+        [Fact]
         public void MissingFileEndsWithMinusOneAndPostsNothing()
         {
             using (var md = new Stub("md_server.py", "--dir", _kept))

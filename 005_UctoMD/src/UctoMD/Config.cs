@@ -28,7 +28,7 @@ namespace UctoMD
                 ServiceUrl = ConfigurationManager.AppSettings["serviceUrl"].ToString();
                 XmlFileName = ConfigurationManager.AppSettings["xmlFileName"].ToString();
 
-                LogFilename = ConfigurationManager.AppSettings["logFileName"].ToString();
+                LogFilename = ConfigurationManager.AppSettings["logFileName"];
                 if (string.IsNullOrEmpty(LogFilename))
                     LogFilename = DEFAULT_LOG_FILE_NAME;
                 string path = Path.GetDirectoryName(LogFilename);
@@ -37,13 +37,13 @@ namespace UctoMD
                     Directory.CreateDirectory(path);
                 LogFilename = string.Format("{0}{1}{2}", path, string.IsNullOrEmpty(path) ? string.Empty : "\\", filename);
 
-                if (!Enum.IsDefined(typeof(Rebex.LogLevel), ConfigurationManager.AppSettings["logLevel"].ToString()))
+                if (!Enum.IsDefined(typeof(Rebex.LogLevel), ConfigurationManager.AppSettings["logLevel"] ?? string.Empty))
                     LogLevel = Rebex.LogLevel.Debug;
                 else
                     LogLevel = (Rebex.LogLevel)Enum.Parse(typeof(Rebex.LogLevel), ConfigurationManager.AppSettings["logLevel"].ToString());
 
                 int cp = 0;
-                if (Int32.TryParse(ConfigurationManager.AppSettings["encoding"].ToString(), out cp))
+                if (Int32.TryParse(ConfigurationManager.AppSettings["encoding"], out cp))
                     CodePage = cp;
                 else
                     CodePage = 65001;
