@@ -10,9 +10,9 @@ namespace Ucto.Tests
         readonly string _served = Harness.TempDir();
         string Exe => Path.Combine(_dir, "Uctool3.exe");
 
-        Harness.Result RunWithInput(Stub stub, string address, string destination)
+        Harness.Result RunWithInput(Stub stub, string address, string destination, string webUrl = null)
         {
-            Harness.SetAppSettings(Exe + ".config", "webUrl", stub.Url + "PHPPGM/SLEDOVANI/infouser.php?info=");
+            Harness.SetAppSettings(Exe + ".config", "webUrl", webUrl ?? stub.Url + "PHPPGM/SLEDOVANI/infouser.php?info=");
             string input = Path.Combine(_dir, "input.txt");
             File.WriteAllText(input, address + "\r\n" + destination + "\r\n\"firma 42\"\r\n");
             return Harness.Run(Exe, _dir, "$", input);
@@ -30,6 +30,20 @@ namespace Ucto.Tests
                 RunWithInput(stub, stub.Url + "data.bin", destination);
                 Assert.Equal(data, File.ReadAllBytes(destination));
                 Assert.Equal(new[] { "firma 42" }, File.ReadAllLines(log));
+            }
+        }
+
+        [Fact]
+        public void FailedReportKeepsTheDownloadAndLogs()
+        {
+            File.WriteAllText(Path.Combine(_served, "file.txt"), "obsah");
+            using (var stub = new Stub("stats_server.py", "--root", _served, "--log", Path.Combine(_served, "infouser.txt")))
+            {
+                string destination = Path.Combine(_dir, "out.txt");
+                // nothing answers on the statistics address
+                RunWithInput(stub, stub.Url + "file.txt", destination, "http://127.0.0.1:9/infouser.php?info=");
+                Assert.Equal("obsah", File.ReadAllText(destination));
+                Assert.Contains("SendInfoUser", File.ReadAllText(Path.Combine(_dir, "Uctool3.log")));
             }
         }
 

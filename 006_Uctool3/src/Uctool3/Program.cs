@@ -83,7 +83,7 @@ namespace Uctool3
             _destinationLocalFile = DEFAULT_DEST_FILENAME;
             _appName = Path.GetFileNameWithoutExtension(
                 System.Reflection.Assembly.GetExecutingAssembly().CodeBase);
-            _appPath = Path.GetDirectoryName(Environment.GetCommandLineArgs()[0]);
+            _appPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             _logFile = String.Format("{0}\\{1}.log", _appPath, _appName);
             _timeout = 5000;
         }
@@ -202,6 +202,7 @@ namespace Uctool3
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -217,7 +218,6 @@ namespace Uctool3
             catch (Exception ex)
             {
                 SaveToLogFile(ex, "SendInfoUser");
-                throw;
             }
         }
 
