@@ -18,9 +18,7 @@ namespace FakturaJalralix.Jalralix
 
         private bool IsdocValid(string filename)
         {
-            bool result = false;
-
-            return result;
+            return false;
         }
 
         public void ImportIsdoc(string fileName)
@@ -203,7 +201,6 @@ namespace FakturaJalralix.Jalralix
             };
 
             List<InvoiceTax> invoiceTaxes = new List<InvoiceTax>();
-            TaxCategory taxCategory = new TaxCategory();
             foreach (TaxSubTotalType tax in this.IsdocInvoice.TaxTotal.TaxSubTotal)
             {
                 invoiceTaxes.Add(new InvoiceTax()
@@ -215,11 +212,9 @@ namespace FakturaJalralix.Jalralix
                     InvCurrTaxAmount = tax.TaxAmount.ToString("0.00")
                 });
             }
-            InvoiceTax[] invoiceTaxesArray = invoiceTaxes.ToArray();
-            header.InvoiceTax = invoiceTaxesArray;
+            header.InvoiceTax = invoiceTaxes.ToArray();
             message.Header = header;
-            Message[] messages = new Message[1] { message };
-            this.JalralixInvoice.Interchange.Message = messages;
+            this.JalralixInvoice.Interchange.Message = new Message[1] { message };
         }
 
         private string GetTaxCategory(decimal value)
@@ -265,12 +260,11 @@ namespace FakturaJalralix.Jalralix
 
         private string GetRegistrationInfo(string value)
         {            
-            string result = value;
             string registration = string.Empty;
 
-            if (!string.IsNullOrEmpty(result))
+            if (!string.IsNullOrEmpty(value))
             {
-                string[] lines = result.Split('\n');
+                string[] lines = value.Split('\n');
                 foreach (string line in lines)
                 {
                     registration += line.TrimStart() + " ";

@@ -18,7 +18,6 @@ namespace FakturaJalralix.Jalralix
             namespaces.Add("", "");
 
             xsSubmit = new XmlSerializer(typeof(EDIfile));
-            var subReq = edi;
             string xml = "";
             
                 using (var sww = new Utf8StringWriter())
@@ -29,7 +28,7 @@ namespace FakturaJalralix.Jalralix
                     settings.OmitXmlDeclaration = false;
                     using (var writer = XmlWriter.Create(sww, settings))
                     {
-                        xsSubmit.Serialize(writer, subReq, namespaces);
+                        xsSubmit.Serialize(writer, edi, namespaces);
                         xml = sww.ToString();
                     }
                 }
