@@ -28,7 +28,7 @@ namespace ENESCHOP
 		static byte[] decryptData;
 		static string uctoTxt;
 		static PDFCreatorPilotLib.IPDFDocument4 pdf;
-		static long font;
+		static int font;
 
 		const string URLTEST = "https://t-epodani.cssz.cz/VREP/poll";
 		const string URLOSTRA = "https://epodani.cssz.cz/VREP/poll";
@@ -57,8 +57,8 @@ namespace ENESCHOP
 			{
 				if (Information.Err().Number == 429)
 				{
-					var answer = (int)Interaction.MsgBox("Před prvním spuštěním programu na tvorbu PDF " + Constants.vbCr + "tiskopisů je nutné nainstalovat do systému " + Constants.vbCr + "nezbytnou podporu. Chcete to provést hned? " + Constants.vbCr + "(Instaluje se pouze jeden soubor.)", MsgBoxStyle.YesNo | MsgBoxStyle.Question | MsgBoxStyle.SystemModal, "Dotaz...");
-					if (answer == (int)Constants.vbYes)
+					var answer = Interaction.MsgBox("Před prvním spuštěním programu na tvorbu PDF " + Constants.vbCr + "tiskopisů je nutné nainstalovat do systému " + Constants.vbCr + "nezbytnou podporu. Chcete to provést hned? " + Constants.vbCr + "(Instaluje se pouze jeden soubor.)", MsgBoxStyle.YesNo | MsgBoxStyle.Question | MsgBoxStyle.SystemModal, "Dotaz...");
+					if (answer == Constants.vbYes)
 					{
 						string install = APPPATH + SETUPPILOT;
 						if (System.IO.File.Exists(install))
@@ -114,7 +114,7 @@ namespace ENESCHOP
 			corID = parametry[2];
 			certPath = parametry[3];
 			certPwd = parametry[4];
-			testVetev = Conversions.ToBoolean(Interaction.IIf(parametry[5].TrimEnd().ToUpper().CompareTo("A") == 0, true, false));
+			testVetev = parametry[5].TrimEnd().ToUpper().CompareTo("A") == 0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
@@ -135,7 +135,7 @@ namespace ENESCHOP
 			}
 
 			var request = creator.Create(uri);
-			var bytes = (byte[])NewLateBinding.LateGet(Encoding.UTF8, null, "GetBytes", new object[] { SlozXMLDotaz() }, null, null, null);
+			var bytes = Encoding.UTF8.GetBytes(SlozXMLDotaz());
 
 			request.Method = "POST"; // provide additional headers
 			request.ContentType = "text/xml";
@@ -283,7 +283,7 @@ namespace ENESCHOP
 				var symZam = My.InternalXmlHelper.get_Value(el.Elements(XName.Get("Zamestnani", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")).Elements(XName.Get("VariabilniSymbol", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")));
 				var cinnostZam = My.InternalXmlHelper.get_Value(el.Elements(XName.Get("Zamestnani", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")).Elements(XName.Get("NazevDruhuCinnosti", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")));
 
-				pdf.UseFont((int)font, 10.0F);
+				pdf.UseFont(font, 10.0F);
 				pdf.ShowUnicodeTextAt(70.0F, 192.0F, nazevZam + ", VS: " + symZam);
 				pdf.ShowUnicodeTextAt(137.0F, 210.0F, cinnostZam);
 
@@ -408,7 +408,7 @@ namespace ENESCHOP
 				var symZam = My.InternalXmlHelper.get_Value(el.Elements(XName.Get("Zamestnani", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")).Elements(XName.Get("VariabilniSymbol", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")));
 				var cinnostZam = My.InternalXmlHelper.get_Value(el.Elements(XName.Get("Zamestnani", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")).Elements(XName.Get("NazevDruhuCinnosti", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")));
 
-				pdf.UseFont((int)font, 10.0F);
+				pdf.UseFont(font, 10.0F);
 				pdf.ShowUnicodeTextAt(71.0F, 204.0F, nazevZam + ", VS: " + symZam);
 				pdf.ShowUnicodeTextAt(137.0F, 224.0F, cinnostZam);
 
@@ -472,7 +472,7 @@ namespace ENESCHOP
 				var symZam = My.InternalXmlHelper.get_Value(el.Elements(XName.Get("Zamestnani", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")).Elements(XName.Get("VariabilniSymbol", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")));
 				var cinnostZam = My.InternalXmlHelper.get_Value(el.Elements(XName.Get("Zamestnani", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")).Elements(XName.Get("NazevDruhuCinnosti", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")));
 
-				pdf.UseFont((int)font, 10.0F);
+				pdf.UseFont(font, 10.0F);
 				pdf.ShowUnicodeTextAt(71.0F, 204.0F, nazevZam + ", VS: " + symZam);
 				pdf.ShowUnicodeTextAt(137.0F, 225.0F, cinnostZam);
 
@@ -537,7 +537,7 @@ namespace ENESCHOP
 				var symZam = My.InternalXmlHelper.get_Value(el.Elements(XName.Get("Zamestnani", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")).Elements(XName.Get("VariabilniSymbol", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")));
 				var cinnostZam = My.InternalXmlHelper.get_Value(el.Elements(XName.Get("Zamestnani", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")).Elements(XName.Get("NazevDruhuCinnosti", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")));
 
-				pdf.UseFont((int)font, 10.0F);
+				pdf.UseFont(font, 10.0F);
 				pdf.ShowUnicodeTextAt(70.0F, 192.0F, nazevZam + ", VS: " + symZam);
 				pdf.ShowUnicodeTextAt(137.0F, 210.0F, cinnostZam);
 
@@ -661,7 +661,7 @@ namespace ENESCHOP
 				var cinnostZam = My.InternalXmlHelper.get_Value(el.Elements(XName.Get("Zamestnani", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")).Elements(XName.Get("NazevDruhuCinnosti", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")));
 				var icoZam = My.InternalXmlHelper.get_Value(el.Elements(XName.Get("Zamestnani", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")).Elements(XName.Get("IdentifikacniCisloOrganizace", "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")));
 
-				pdf.UseFont((int)font, 10.0F);
+				pdf.UseFont(font, 10.0F);
 				pdf.ShowUnicodeTextAt(71.0F, 201.0F, nazevZam + ", VS: " + symZam);
 				pdf.ShowUnicodeTextAt(137.0F, 219.0F, cinnostZam);
 
@@ -688,7 +688,7 @@ namespace ENESCHOP
 			}
 		}
 
-		public static object SlozXMLDotaz()
+		public static string SlozXMLDotaz()
 		{
 			return "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + Constants.vbCrLf + "<GovTalkMessage xmlns=\"http://www.govtalk.gov.uk/CM/envelope\">" + Constants.vbCrLf + "<EnvelopeVersion>2.0</EnvelopeVersion>" + Constants.vbCrLf + "<Header>" + Constants.vbCrLf + "<MessageDetails>" + Constants.vbCrLf + "<Class>CSSZ_DZDPN</Class>" + Constants.vbCrLf + "<Qualifier>poll</Qualifier>" + Constants.vbCrLf + "<Function>submit</Function>" + Constants.vbCrLf + "<CorrelationID>" + corID + "</CorrelationID>" + Constants.vbCrLf + "</MessageDetails>" + Constants.vbCrLf + "<SenderDetails>" + Constants.vbCrLf + "<IDAuthentication>" + Constants.vbCrLf + "<SenderID></SenderID>" + Constants.vbCrLf + "<Authentication>" + Constants.vbCrLf + "<Method>clear</Method>" + Constants.vbCrLf + "<Value></Value>" + Constants.vbCrLf + "</Authentication>" + Constants.vbCrLf + "</IDAuthentication>" + Constants.vbCrLf + "</SenderDetails>" + Constants.vbCrLf + "</Header>" + Constants.vbCrLf + "<GovTalkDetails>" + Constants.vbCrLf + "<Keys>" + Constants.vbCrLf + "<Key Type=\"vars\">" + varSym + "</Key>" + Constants.vbCrLf + "</Keys>" + Constants.vbCrLf + "<GatewayAdditions>" + Constants.vbCrLf + "<Flags>" + Constants.vbCrLf + "<TimestampVersion>xmldsig</TimestampVersion>" + Constants.vbCrLf + "</Flags>" + Constants.vbCrLf + "</GatewayAdditions>" + Constants.vbCrLf + "</GovTalkDetails>" + Constants.vbCrLf + "<Body>" + 
 			"</Body>" + Constants.vbCrLf + "</GovTalkMessage>";
