@@ -12,7 +12,7 @@ namespace Ares2
     private bool _isEncodeValid;
 
 
-    public bool IsControlVarcharValid { get { return _isControlCharValid; } }
+    public bool IsControlCharValid { get { return _isControlCharValid; } }
 
     public bool IsRegNoValid { get { return _isRegNoValid; } }
 
