@@ -75,7 +75,7 @@ namespace Ares2.BL
         }
 
         //Deserializace JSON objektu (Výpis z JSON do oject AresSubject)
-        _subject = (AresSubject)Helpers.JsonHelper.DeserializeJson<AresSubject>(data.ToString());
+        _subject = Helpers.JsonHelper.DeserializeJson<AresSubject>(data);
 
         //closing the response
         response.Close();
@@ -88,11 +88,10 @@ namespace Ares2.BL
         using (var reader = new StreamReader(ex.Response.GetResponseStream()))
         {
           data = reader.ReadToEnd();
-          string isAres = ex.Message;
           
           //Deserializace na nazvy a hodnoty pro objekt (Výpis z JSON do oject JsonErrorMessage)
 
-          JsonErrorMessage ares = (JsonErrorMessage)Helpers.JsonHelper.DeserializeJson<JsonErrorMessage>(data);
+          JsonErrorMessage ares = Helpers.JsonHelper.DeserializeJson<JsonErrorMessage>(data);
 
           MessageBox.Show(string.Format("Zpráva z ARES:\r\nKód:{0}\r\nSubkód:{1}\r\nPopis:{2}", ares.Kod, ares.SubKod, ares.Popis), "Ares2", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }        

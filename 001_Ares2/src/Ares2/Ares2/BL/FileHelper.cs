@@ -18,9 +18,7 @@ namespace Ares2.Helpers
     /// Návrat: Nic
     public static void Delete(string fileName)
     {
-      FileInfo objFileInfo = default(FileInfo);
-
-      objFileInfo = new FileInfo(fileName);
+      FileInfo objFileInfo = new FileInfo(fileName);
       if (objFileInfo.Exists)
       {
         try

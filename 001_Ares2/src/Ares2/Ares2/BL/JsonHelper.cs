@@ -13,7 +13,7 @@ namespace Ares2.Helpers
     /// <typeparam name="T">Generické předání objektu</typeparam>
     /// <param name="Json">Json objekt</param>
     /// <returns>Objekt</returns>
-    internal static object DeserializeJson<T>(string Json)
+    internal static T DeserializeJson<T>(string Json)
     {
       JavaScriptSerializer j = new JavaScriptSerializer();      
       return j.Deserialize<T>(Json);       
