@@ -31,8 +31,7 @@ namespace uctoGuid
 
         public void CreateGuid(string paramPath)
         {
-            Guid uctoGuid = Guid.NewGuid();
-            this.uctoGuid = uctoGuid.ToString().ToUpper();
+            this.uctoGuid = Guid.NewGuid().ToString().ToUpper();
 
             // arg0 값이 들어감
             SaveGuid(paramPath);
@@ -49,9 +48,8 @@ namespace uctoGuid
                     tw.WriteLine(uctoGuid);
                     tw.Close();
                 }
-                catch (Exception e)
+                catch (Exception)
                 {
-                    var error = e.Message;
                     Environment.Exit(1);
                 }
             }
