@@ -67,13 +67,12 @@ namespace UctoMD
 
         private static string GetResponseRebex(string url)
         {
-            string retVal = string.Empty;
             try
             {
                 HttpRequestCreator creator = new HttpRequestCreator();
                 creator.Settings.SslAllowedVersions = TlsVersion.TLS12;
 
-                creator.LogWriter = new Rebex.FileLogWriter(string.Format("{0}", _config.LogFilename), _config.LogLevel);
+                creator.LogWriter = new Rebex.FileLogWriter(_config.LogFilename, _config.LogLevel);
                 creator.Register();
 
                 HttpRequest request = new HttpRequest(new Uri(url), creator);
@@ -105,8 +104,7 @@ namespace UctoMD
 
         private static string GetUrlResponseRebex(string url, string filename)
         {
-            string retVal = string.Empty;
-            string content = string.Empty; ;
+            string content = string.Empty;
             try
             {
                 content = new StreamReader(filename, System.Text.Encoding.GetEncoding(_config.CodePage)).ReadToEnd();
@@ -145,7 +143,6 @@ namespace UctoMD
 
         private static string GetUrlResponseNative(string url, string filename)
         {
-            string retVal = string.Empty;
             string content = string.Empty;
             content = new StreamReader(filename, System.Text.Encoding.GetEncoding(_config.CodePage)).ReadToEnd();
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
@@ -173,8 +170,7 @@ namespace UctoMD
             try
             {
                 xmlResponse.LoadXml(xml);
-                string retVal = xmlResponse.DocumentElement.SelectSingleNode(@"/URL").InnerText;                    
-                return retVal;
+                return xmlResponse.DocumentElement.SelectSingleNode(@"/URL").InnerText;
             }
             catch (Exception ex)
             {
