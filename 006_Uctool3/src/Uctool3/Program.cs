@@ -11,7 +11,7 @@ namespace Uctool3
     // Uctool3 single thread
     class Program
     {
-        #region Privaťe variables
+        #region Private variables
         // Default encoding
         static Encoding _defaultEncoding = Encoding.GetEncoding(1250);
         // Output by GDT, last saved bytes to file
